@@ -44,8 +44,8 @@ public class TriggerAnimation : MonoBehaviour
             myAnimator.SetInteger("start",1);
             _played = true;
         }
-        // With justStart, "start" returns to 0 in the frame it became 1 and every later frame.
-        if(_played && justStart)
+        // With justStart, "start" returns to 0 in the frame after it became 1 and every later frame.
+        else if(_played && justStart)
         {
             myAnimator.SetInteger("start",0);
         }
